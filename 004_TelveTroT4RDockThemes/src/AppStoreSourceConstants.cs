@@ -1,0 +1,63 @@
+using TelveTro.MsiAppInstaller;
+
+namespace TelveTro.T4RDock.Themes
+{
+    /// <summary>
+    /// Every URL is rebuilt on each call from the selected theme's vendor, so a change of
+    /// ThemeManager.SelectedTheme shows up on the next call.
+    /// </summary>
+    public class AppStoreSourceConstants
+    {
+        private static string AppStoreSourceUrl = "http://api.dock.maker.example/public/vendors/";
+        public static string SupportRequestUrl = "http://maker-site.example/v1/products/dock/support";
+        private static string AppStorePublic = "https://api.dock.maker.example/public/vendors/";
+
+        public static string SupportContactUsUrl = "https://emea.support.reseller.example/";
+
+        /// <summary>
+        /// Yields base + vendor + "/products?year=" + version; with no usable "Vendor" resource the
+        /// vendor part is "ZALTEZA".
+        /// </summary>
+        public static string GetAppStoreSourceUrl()
+        {
+            string vendorValue = ThemeManager.GetVendorValue();
+            string currentRevitVersion = AppInstallConstants.CurrentRevitVersion;
+            return AppStoreSourceUrl + vendorValue + "/products?year=" + currentRevitVersion;
+        }
+
+        public static string GetIntroUrl()
+        {
+            string vendorValue = ThemeManager.GetVendorValue();
+            return AppStoreSourceUrl + vendorValue + "/intro";
+        }
+
+        public static string GetProductGuidMapUrl()
+        {
+            return "https://api.dock.maker.example/public/common/guidmap";
+        }
+
+        public static string GetMaintenanceDatesUrl()
+        {
+            string vendorValue = ThemeManager.GetVendorValue();
+            return AppStoreSourceUrl + vendorValue + "/subscriptions?";
+        }
+
+        public static string GetNewsfeedUrl()
+        {
+            string vendorValue = ThemeManager.GetVendorValue();
+            return AppStoreSourceUrl + vendorValue + "/feed";
+        }
+
+        public static string GetLicenseAgreementUrl()
+        {
+            string vendorValue = ThemeManager.GetVendorValue();
+            // Built on the https base, unlike the other vendor URLs above.
+            return AppStorePublic + vendorValue + "/agreement";
+        }
+
+        public static string GetContactUsEmail()
+        {
+            return "support@supportdesk.example";
+        }
+    }
+}
