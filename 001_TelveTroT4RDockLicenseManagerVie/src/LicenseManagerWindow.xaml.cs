@@ -1,6 +1,4 @@
-using TelveTro.T4RDock.Data;
 using TelveTro.T4RDock.Models;
-using TelveTro.T4RDock.LicenseManager.Services;
 using System.Windows;
 
 namespace TelveTro.T4RDock.LicenseManager.View;

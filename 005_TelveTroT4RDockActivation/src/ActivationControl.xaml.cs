@@ -1,4 +1,3 @@
-using TelveTro.T4RDock.ViewModel;
 using System;
 using System.Windows.Controls;
 
