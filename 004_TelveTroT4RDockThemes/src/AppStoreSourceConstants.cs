@@ -8,7 +8,7 @@ namespace TelveTro.T4RDock.Themes
     /// </summary>
     public class AppStoreSourceConstants
     {
-        private static string AppStoreSourceUrl = "http://api.dock.maker.example/public/vendors/";
+        private static string AppStoreSourceUrl = "https://api.dock.maker.example/public/vendors/";
         public static string SupportRequestUrl = "http://maker-site.example/v1/products/dock/support";
         private static string AppStorePublic = "https://api.dock.maker.example/public/vendors/";
 
@@ -51,7 +51,6 @@ namespace TelveTro.T4RDock.Themes
         public static string GetLicenseAgreementUrl()
         {
             string vendorValue = ThemeManager.GetVendorValue();
-            // Built on the https base, unlike the other vendor URLs above.
             return AppStorePublic + vendorValue + "/agreement";
         }
 
