@@ -20,15 +20,12 @@ namespace TelveTro.T4RDock.Themes
         /// </summary>
         public static string GetAppStoreSourceUrl()
         {
-            string vendorValue = ThemeManager.GetVendorValue();
-            string currentRevitVersion = AppInstallConstants.CurrentRevitVersion;
-            return AppStoreSourceUrl + vendorValue + "/products?year=" + currentRevitVersion;
+            return AppStoreSourceUrl + ThemeManager.GetVendorValue() + "/products?year=" + AppInstallConstants.CurrentRevitVersion;
         }
 
         public static string GetIntroUrl()
         {
-            string vendorValue = ThemeManager.GetVendorValue();
-            return AppStoreSourceUrl + vendorValue + "/intro";
+            return AppStoreSourceUrl + ThemeManager.GetVendorValue() + "/intro";
         }
 
         public static string GetProductGuidMapUrl()
@@ -38,20 +35,17 @@ namespace TelveTro.T4RDock.Themes
 
         public static string GetMaintenanceDatesUrl()
         {
-            string vendorValue = ThemeManager.GetVendorValue();
-            return AppStoreSourceUrl + vendorValue + "/subscriptions?";
+            return AppStoreSourceUrl + ThemeManager.GetVendorValue() + "/subscriptions?";
         }
 
         public static string GetNewsfeedUrl()
         {
-            string vendorValue = ThemeManager.GetVendorValue();
-            return AppStoreSourceUrl + vendorValue + "/feed";
+            return AppStoreSourceUrl + ThemeManager.GetVendorValue() + "/feed";
         }
 
         public static string GetLicenseAgreementUrl()
         {
-            string vendorValue = ThemeManager.GetVendorValue();
-            return AppStorePublic + vendorValue + "/agreement";
+            return AppStorePublic + ThemeManager.GetVendorValue() + "/agreement";
         }
 
         public static string GetContactUsEmail()

@@ -217,7 +217,7 @@ namespace TelveTro.T4RDock.Themes
         {
             // Not guarded: a missing key gives "" from GetValue, so int.Parse throws
             // FormatException to the caller.
-            return (int.Parse(GetValue(key)));
+            return int.Parse(GetValue(key));
         }
 
         public static bool GetValueBoolean(string key)
